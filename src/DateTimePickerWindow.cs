@@ -20,10 +20,9 @@ namespace Renvaren.Controls
 			{
 				case Imports.WM_NOTIFY:
 
-					uint code = 0;
 					// LParam of WM_NOTIFY points to an NMHDR whose code field identifies the
 					// notification.
-					code = ((Imports.NMHDR) Marshal.PtrToStructure(m.LParam, typeof(Imports.NMHDR))).code;
+					uint code = ((Imports.NMHDR) Marshal.PtrToStructure(m.LParam, typeof(Imports.NMHDR))).code;
 
 					switch (code)
 					{
